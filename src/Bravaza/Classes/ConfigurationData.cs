@@ -1,0 +1,10 @@
+using Bravaza;
+
+namespace Bravaza
+{
+    class ConfigurationData
+    {
+        public string rmmType;
+        public string deviceId;
+    }
+}

@@ -1,0 +1,5 @@
+enum LogLevel
+{
+    error,
+    trace
+}
