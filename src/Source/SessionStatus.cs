@@ -15,10 +15,10 @@ namespace Bravaza
         public static string supi = null;
         public static String durationString()
         {
-            long days = duration / 86400;
-            long remainsHours = (duration % 86400) / 3600;
-            long remainsMinutes = (duration % 3600) / 60;
-            long remainsSeconds = (duration % 3600) % 60;
+            long days = duration / TimeSpan.SecondsPerDay;
+            long remainsHours = (duration % TimeSpan.SecondsPerDay) / TimeSpan.SecondsPerHour;
+            long remainsMinutes = (duration % TimeSpan.SecondsPerHour) / TimeSpan.SecondsPerMinute;
+            long remainsSeconds = (duration % TimeSpan.SecondsPerHour) % TimeSpan.SecondsPerMinute;
 
             if (days == 1)
                 return days + " day " + remainsHours + " hrs " + remainsMinutes + " mins " + remainsSeconds + " secs"; 
